@@ -1,6 +1,7 @@
 using System.IO;
 using System.Reflection;
 using BepInEx;
+using BepInEx.Logging;
 using HarmonyLib;
 using OtherLoader;
 using UnityEngine;
@@ -10,6 +11,9 @@ namespace DalbeTia.NLAW
     [BepInPlugin(PluginInfo.PLUGIN_GUID, PluginInfo.PLUGIN_NAME, PluginInfo.PLUGIN_VERSION)]
     public partial class NLAWPlugin : BaseUnityPlugin
     {
+        private static readonly string BasePath;
+        internal new static ManualLogSource Logger;
+
         static NLAWPlugin()
         {
             // BasePath is the plugin DLL's folder, which is where the bundled "nlaw" package is
